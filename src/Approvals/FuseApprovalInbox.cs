@@ -1,5 +1,3 @@
-using Elveto.Fuse.Domain.Shared;
-
 namespace Elveto.Fuse.Domain.Approvals;
 
 /// <summary>

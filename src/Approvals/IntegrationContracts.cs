@@ -1,5 +1,3 @@
-using Elveto.Fuse.Domain.Accounts;
-
 namespace Elveto.Fuse.Domain.Approvals;
 
 /// <summary>

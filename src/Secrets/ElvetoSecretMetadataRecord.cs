@@ -19,7 +19,7 @@ public sealed record ElvetoSecretMetadataRecord(
     DateTime? LastRotatedUtc)
 {
     /// <summary>
-    /// Rotating still counts as usable; only Disabled and Deleted do not.
+    /// Rotating still counts as usable; only Disabled, Revoked and Deleted do not.
     /// </summary>
     public bool IsActive => Status is ElvetoSecretStatus.Active or ElvetoSecretStatus.Rotating;
 

@@ -54,11 +54,3 @@ public sealed record ElvetoSecretReference(
         return true;
     }
 }
-
-public enum ElvetoSecretStatus
-{
-    Active,
-    Rotating,
-    Disabled,
-    Deleted
-}

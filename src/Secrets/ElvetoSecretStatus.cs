@@ -10,4 +10,5 @@ public enum ElvetoSecretStatus
     Disabled = 1,
     Rotating = 2,
     Revoked = 3,
+    Deleted = 4,
 }
