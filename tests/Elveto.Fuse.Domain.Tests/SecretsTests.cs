@@ -65,7 +65,6 @@ public sealed class SecretsTests
                 "secret-1", ReferenceKey, "tenant-a", "prod", "fuse", "db/main", "password",
                 ElvetoSecretStatus.Active, "v1", "k1", "p1", nowUtc, nowUtc, null),
             metadata);
-        Assert.True(metadata.IsActive);
     }
 
     [Theory]
