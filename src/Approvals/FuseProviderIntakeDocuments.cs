@@ -1,5 +1,3 @@
-using Elveto.Fuse.Domain.Approvals;
-
 namespace Elveto.Fuse.Domain.Approvals;
 
 /// <summary>
